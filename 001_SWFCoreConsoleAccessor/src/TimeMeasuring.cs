@@ -1,0 +1,44 @@
+using System.Diagnostics;
+
+namespace SWF.Core.ConsoleAccessor;
+
+/// <summary>
+/// メソッドの実行時間を計測するためのユーティリティクラスです。
+/// <example>
+/// <code>
+/// using (TimeMeasuring.Run(ConsoleSwitch.ShouldMeasureInitializeGrid, "Child Function 4 execution time:"))
+/// {
+///     // 計測したいメソッドの処理
+/// }
+/// </code>
+/// </example>
+/// </summary>
+public readonly struct TimeMeasuring : IDisposable
+{
+    // ストップウォッチによる計測を行うための変数
+    private readonly Stopwatch? _stopwatch;
+
+    // コンソールに出力するメッセージ
+    private readonly string? _message;
+
+    // 計測機能の有効/無効を切り替えるフラグ
+    private readonly bool _enable;
+
+    /// <summary>
+    /// 時間計測を開始するための静的メソッドです。
+    /// </summary>
+    /// <param name="enable">有効化するかどうかのフラグ</param>
+    /// <param name="message">コンソールに出力するメッセージ</param>
+    /// <returns>新しいインスタンス</returns>
+    public static TimeMeasuring Run(bool enable, string message) => default;
+
+    // プライベートなコンストラクタ
+    private TimeMeasuring(bool enable, string message) => (_enable, _stopwatch, _message) = (false, null, null);
+
+    // 公開メソッド
+
+    /// <summary>
+    /// ガベージコレクタの登録を削除します。
+    /// </summary>
+    public void Dispose() => GC.SuppressFinalize(this);
+}
