@@ -3,7 +3,13 @@ namespace SWF.Core.ConsoleAccessor;
 public static class ConsoleUtil
 {
     /// <summary>
-    /// Body is empty, so every message and enable flag is discarded in this build.
+    /// 有効な場合、メッセージを1行コンソールに出力します。
     /// </summary>
-    public static void Write(bool enable, string message) { }
+    public static void Write(bool enable, string message)
+    {
+        if (enable)
+        {
+            Console.WriteLine(message);
+        }
+    }
 }

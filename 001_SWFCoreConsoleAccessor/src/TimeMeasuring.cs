@@ -30,15 +30,20 @@ public readonly struct TimeMeasuring : IDisposable
     /// <param name="enable">有効化するかどうかのフラグ</param>
     /// <param name="message">コンソールに出力するメッセージ</param>
     /// <returns>新しいインスタンス</returns>
-    public static TimeMeasuring Run(bool enable, string message) => default;
+    public static TimeMeasuring Run(bool enable, string message) => new(enable, message);
 
     // プライベートなコンストラクタ
-    private TimeMeasuring(bool enable, string message) => (_enable, _stopwatch, _message) = (false, null, null);
+    private TimeMeasuring(bool enable, string message) => (_enable, _stopwatch, _message) = (enable, Stopwatch.StartNew(), message);
 
     // 公開メソッド
 
     /// <summary>
-    /// ガベージコレクタの登録を削除します。
+    /// 計測を停止し、有効な場合は「メッセージ 経過時間 ms」をコンソールに出力します。
     /// </summary>
-    public void Dispose() => GC.SuppressFinalize(this);
+    public void Dispose()
+    {
+        _stopwatch?.Stop();
+        ConsoleUtil.Write(_enable, $"{_message} {_stopwatch?.ElapsedMilliseconds} ms");
+        GC.SuppressFinalize(this);
+    }
 }
