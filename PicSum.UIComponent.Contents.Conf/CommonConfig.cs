@@ -14,7 +14,7 @@ namespace PicSum.UIComponent.Contents.Conf {
         public static readonly CommonConfig Instance = new();
 
         /// <summary>
-        /// Privte constructor
+        /// Private constructor
         /// </summary>
         private CommonConfig() { }
     }

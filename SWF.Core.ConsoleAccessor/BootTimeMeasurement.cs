@@ -24,8 +24,7 @@ public static class BootTimeMeasurement
     public static void StopBootTimeMeasurement()
     {
         bootTimeStopwatch?.Stop();
-        bool shouldMeasureBootTime = true;
         // The flag is fixed to true here, so output depends only on ConsoleUtil.Write.
-        ConsoleUtil.Write(shouldMeasureBootTime, $"Boot time: {bootTimeStopwatch?.ElapsedMilliseconds} ms");
+        ConsoleUtil.Write(true, $"Boot time: {bootTimeStopwatch?.ElapsedMilliseconds} ms");
     }
 }

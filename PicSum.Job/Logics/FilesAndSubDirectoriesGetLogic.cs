@@ -29,7 +29,7 @@ namespace PicSum.Job.Logics
             // argument error rather than an empty result.
             ArgumentException.ThrowIfNullOrEmpty(directoryPath, nameof(directoryPath));
 
-            var filePaths = new System.Collections.Generic.List<string>();
+            var filePaths = new List<string>();
             foreach (var path in FileUtil.GetFileSystemEntries(directoryPath))
             {
                 // Checking once per entry lets a cancelled job stop partway through a large folder

@@ -29,7 +29,7 @@ namespace PicSum.Job.Logics
             // subfolders were found.
             ArgumentException.ThrowIfNullOrEmpty(directoryPath, nameof(directoryPath));
 
-            var subDirectoryPaths = new System.Collections.Generic.List<string>();
+            var subDirectoryPaths = new List<string>();
             foreach (var path in FileUtil.GetSubDirectories(directoryPath))
             {
                 // Cancellation is checked per subfolder, letting a cancelled job stop early.
